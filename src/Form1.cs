@@ -54,9 +54,9 @@ namespace rollercoastertrivia
             ansd.Hide();
             submit.Hide();
             nxt.Text = "Begin";
-            // array1[0] is seeded with 50 before any question is chosen. The first duplicate scan
-            // compares against it, so question 50 is never drawn first. The first case that runs
-            // then overwrites this slot with its own number.
+            // array1[0] is seeded with 50 before any question is chosen. The duplicate scan reads
+            // only slots already written, so it never compares against this seed. The first case
+            // that runs then overwrites this slot with its own number.
             array1[0] = 50;
         }
 
@@ -176,17 +176,16 @@ namespace rollercoastertrivia
                     // k is the candidate question number in the range 0 to 50. It is redrawn below
                     // until it matches no entry already in array1.
                     k = RandomNumber(0, 51);
-                    // Each pass scans array1 from slot 0 through slot answerCount. On a match, it
+                    // Each pass scans array1 slots 0 to answerCount - 1. On a match, it
                     // draws a new k and sets check. The outer loop then repeats the full scan, so
                     // the new k is also tested against the earlier slots. The loop ends only after
                     // a pass with no match.
                     do
                     {
                         check = 0;
-                        // The scan includes slot answerCount, which no case has written yet this
-                        // round. On the first question, that slot is array1[0], which Form1_Load
-                        // set to 50. On later questions, it still holds the array's default of 0.
-                        for (int x = 0; x <= answerCount; x++)
+                        // The scan stops before slot answerCount, which no case has written yet
+                        // this round, so on the first question there is nothing to compare.
+                        for (int x = 0; x < answerCount; x++)
                         {
                             if (k == array1[x])
                             {

@@ -62,8 +62,8 @@ namespace rollercoastertrivia
         /// </summary>
         int check2 = 0;
         /// <summary>
-        /// Numbers of the questions already shown, one slot per question. With 11 slots, the draw
-        /// loop can read index answerCount, up to 10, without going out of range.
+        /// Numbers of the questions already shown, one slot per question. The draw loop reads only
+        /// the slots below answerCount, the ones already written.
         /// </summary>
         int[] array1 = new int[11];
         Form2 secondForm = new Form2();
@@ -203,13 +203,13 @@ namespace rollercoastertrivia
                     // switch below. Adding a question means raising this bound here and at the
                     // redraw, and adding a case.
                     k = RandomNumber(0, 41);
-                    // Redraws until k matches none of the used numbers in array1[0..answerCount].
+                    // Redraws until k matches none of the used numbers below array1[answerCount].
                     // Any match draws again and starts another full pass, so the new draw is
                     // checked against every slot too.
                     do
                     {
                         check = 0;
-                        for (int w = 0; w <= answerCount; w++)
+                        for (int w = 0; w < answerCount; w++)
                         {
                             if (k == array1[w])
                             {

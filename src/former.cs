@@ -44,9 +44,9 @@ namespace rollercoastertrivia
 			this.ansd.Hide();
 			this.submit.Hide();
 			this.nxt.Text = "Begin";
-			// Seeds slot 0 with 50, outside the 0 to 30 question range. On the first draw the
-			// duplicate scan reads this slot before any question has been stored, and no draw can
-			// match it.
+			// Seeds slot 0 with 50, outside the 0 to 30 question range. The duplicate scan reads
+			// only slots already written, so the first draw does not read it, and the first
+			// question overwrites it.
 			this.array1[0] = 50;
 		}
 
@@ -160,10 +160,9 @@ namespace rollercoastertrivia
 				do
 				{
 					this.check = 0;
-					// Scans slots 0 through answerCount inclusive. The slot at answerCount has not
-					// been written for this question yet, so it still holds its starting value: 50
-					// for slot 0 and 0 for the others.
-					for (int i = 0; i <= this.answerCount; i++)
+					// Scans slots 0 up to answerCount, not including it. The slot at answerCount has
+					// not been written for this question yet, so it is left out.
+					for (int i = 0; i < this.answerCount; i++)
 					{
 						if (this.k == this.array1[i])
 						{

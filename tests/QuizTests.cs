@@ -136,5 +136,24 @@ namespace Trivia.Tests
                 form.Close();
             }
         }
+
+        [Theory]
+        [InlineData(typeof(Form1), 50)]
+        [InlineData(typeof(tna), 40)]
+        [InlineData(typeof(former), 30)]
+        public void QuestionsAreDrawnWithoutRepeatsFromAllOfTheQuiz(Type quiz, int last)
+        {
+            bool zeroAfterFirst = false;
+            for (int round = 0; round < 300 && !zeroAfterFirst; round++)
+            {
+                var form = Play(quiz, 0);
+                var asked = Field<int[]>(form, "array1").Take(10).ToArray();
+                Assert.Equal(10, asked.Distinct().Count());
+                Assert.All(asked, q => Assert.InRange(q, 0, last));
+                zeroAfterFirst = Array.IndexOf(asked, 0) > 0;
+                form.Close();
+            }
+            Assert.True(zeroAfterFirst);
+        }
     }
 }

@@ -12,7 +12,6 @@ namespace rollercoastertrivia
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form2());
         }
     }

@@ -81,7 +81,7 @@ namespace rollercoastertrivia
 				// Setting l to 2 stops a second submit from scoring the same question twice. Only
 				// nxt_Click moves l back to 1.
 				this.l = 2;
-				this.count.Text = this.num1.ToString() + " of " + this.num2.ToString();
+				this.count.Text = this.num1 + " of " + this.num2;
 				return;
 			}
 			if (this.l == 2)
@@ -642,14 +642,7 @@ namespace rollercoastertrivia
 				// The answer buttons are hidden but Submit stays visible. Because l is 2 after the
 				// last answer, Submit only reports that the question was already answered.
 				this.nxt.Text = "Finish";
-				this.Question.Text = string.Concat(new object[]
-				{
-					"You got ",
-					this.num1,
-					" out of ",
-					this.num2,
-					"!"
-				});
+				this.Question.Text = "You got " + this.num1 + " out of " + this.num2 + "!";
 				if (this.num3 == 0)
 				{
 					this.Question2.Text = "Impressive! No masks needed here!";

@@ -162,9 +162,9 @@ namespace rollercoastertrivia
 					this.check = 0;
 					// Scans slots 0 up to answerCount, not including it. The slot at answerCount has
 					// not been written for this question yet, so it is left out.
-					for (int i = 0; i < this.answerCount; i++)
+					for (int x = 0; x < this.answerCount; x++)
 					{
-						if (this.k == this.array1[i])
+						if (this.k == this.array1[x])
 						{
 							this.k = this.RandomNumber(0, 31);
 							this.check = 1;

@@ -36,7 +36,7 @@ namespace rollercoastertrivia
 			this.nxt = new System.Windows.Forms.Button();
 			this.txtbox1 = new System.Windows.Forms.TextBox();
 			this.count = new System.Windows.Forms.Label();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.Question.AutoSize = true;
 			this.Question.Font = new System.Drawing.Font("Arial Black", 12f, System.Drawing.FontStyle.Italic | System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.Question.ForeColor = System.Drawing.Color.Gold;
@@ -122,26 +122,26 @@ namespace rollercoastertrivia
 			this.count.Size = new System.Drawing.Size(58, 24);
 			this.count.TabIndex = 18;
 			this.count.Text = "0 of 0";
-			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			base.BackColor = System.Drawing.Color.Red;
-			base.ClientSize = new System.Drawing.Size(624, 278);
-			base.Controls.Add(this.count);
-			base.Controls.Add(this.txtbox1);
-			base.Controls.Add(this.nxt);
-			base.Controls.Add(this.submit);
-			base.Controls.Add(this.ansd);
-			base.Controls.Add(this.ansc);
-			base.Controls.Add(this.ansb);
-			base.Controls.Add(this.ansa);
-			base.Controls.Add(this.Question2);
-			base.Controls.Add(this.Question);
-			base.ForeColor = System.Drawing.Color.Gold;
-			base.Name = "former";
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.BackColor = System.Drawing.Color.Red;
+			this.ClientSize = new System.Drawing.Size(624, 278);
+			this.Controls.Add(this.count);
+			this.Controls.Add(this.txtbox1);
+			this.Controls.Add(this.nxt);
+			this.Controls.Add(this.submit);
+			this.Controls.Add(this.ansd);
+			this.Controls.Add(this.ansc);
+			this.Controls.Add(this.ansb);
+			this.Controls.Add(this.ansa);
+			this.Controls.Add(this.Question2);
+			this.Controls.Add(this.Question);
+			this.ForeColor = System.Drawing.Color.Gold;
+			this.Name = "former";
 			this.Text = "former";
-			base.Load += new System.EventHandler(this.former_Load);
-			base.ResumeLayout(false);
-			base.PerformLayout();
+			this.Load += new System.EventHandler(this.former_Load);
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 	}
 }

@@ -678,7 +678,7 @@ namespace rollercoastertrivia
 			}
 			else if (this.answerCount == 11)
 			{
-				base.Close();
+				this.Close();
 			}
 		}
 
